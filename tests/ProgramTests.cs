@@ -52,6 +52,7 @@ namespace Tests
         [InlineData("ForLoop", "", "Loop Iteration: 1\n\tInner Loop Iteration: 1\n\tInner Loop Iteration: 2\n\tInner Loop Iteration: 3\n"
             + "Loop Iteration: 2\n\tInner Loop Iteration: 1\n\tInner Loop Iteration: 2\n\tInner Loop Iteration: 3\n"
             + "Loop Iteration: 3\n\tInner Loop Iteration: 1\n\tInner Loop Iteration: 2\n\tInner Loop Iteration: 3\n")]
+        [InlineData("Cast", "", "Implicit Cast: 12.5\nExplicit Cast: 3.5\nCast Integer: 65\nCast Letter: A\n")]
         public void ProgramPrintsItsOutput(string name, string input, string expected)
         {
             Assert.Equal(expected, Run(name, input).Output);

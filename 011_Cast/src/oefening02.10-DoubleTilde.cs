@@ -21,10 +21,9 @@ namespace Cast
             Console.WriteLine("Explicit Cast: " + double1);
 
             char letter = 'A';
-            // A char concatenated to a string prints as its character, not its code.
-            Console.WriteLine("Cast Integer: " + letter);
+            Console.WriteLine("Cast Integer: " + (int)letter);
             int number = 65;
-            Console.WriteLine("Cast Letter: " + number);
+            Console.WriteLine("Cast Letter: " + (char)number);
 
             Console.ReadKey();
         }
