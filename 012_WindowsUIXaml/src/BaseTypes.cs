@@ -7,7 +7,7 @@ namespace Windows.UI.Xaml
         /// <summary>
         /// The pointer goes unchanged to __ComObject, which keeps it for calls to the native class.
         /// </summary>
-        public DependencyObject(IntPtr dummy) : base(dummy)
+        public DependencyObject(IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml
         /// <summary>
         /// The pointer goes unchanged to __ComObject, which keeps it for calls to the native class.
         /// </summary>
-        public RoutedEventArgs(IntPtr dummy) : base(dummy)
+        public RoutedEventArgs(IntPtr pointer) : base(pointer)
         {
         }
     }

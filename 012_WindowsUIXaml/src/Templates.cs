@@ -20,7 +20,7 @@ namespace Windows.UI.Xaml
         /// The pointer goes unchanged to DependencyObject. DataTemplate relies on this constructor,
         /// so changing its signature breaks that subclass.
         /// </summary>
-        public FrameworkTemplate(IntPtr dummy) : base(dummy)
+        public FrameworkTemplate(IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -36,7 +36,7 @@ namespace Windows.UI.Xaml
         /// The pointer is passed to FrameworkTemplate, which passes it on to DependencyObject. This
         /// wrapper adds no state of its own.
         /// </summary>
-        public DataTemplate(IntPtr dummy) : base(dummy)
+        public DataTemplate(IntPtr pointer) : base(pointer)
         {
         }
     }

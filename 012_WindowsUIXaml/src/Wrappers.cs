@@ -16,7 +16,7 @@ namespace Windows.UI.Xaml
         /// <summary>
         /// The pointer goes unchanged to DependencyObject. The wrapper adds no state of its own.
         /// </summary>
-        public SetterBase(global::System.IntPtr dummy) : base(dummy)
+        public SetterBase(global::System.IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -56,7 +56,7 @@ namespace Windows.UI.Xaml
         /// The pointer goes to DependencyObject unchanged. This wrapper does no managed setup of
         /// its own.
         /// </summary>
-        public StateTriggerBase(global::System.IntPtr dummy) : base(dummy)
+        public StateTriggerBase(global::System.IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -97,7 +97,7 @@ namespace Windows.UI.Xaml
         /// <summary>
         /// The pointer is passed on to RoutedEventArgs unchanged.
         /// </summary>
-        public ExceptionRoutedEventArgs(IntPtr dummy) : base(dummy)
+        public ExceptionRoutedEventArgs(IntPtr pointer) : base(pointer)
         {
         }
     }
